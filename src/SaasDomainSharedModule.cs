@@ -1,0 +1,8 @@
+using Ixtetor.Vcp.Modularity;
+
+namespace Ixtetor.Saas
+{
+    public class SaasDomainSharedModule : VcpModule
+    {
+    }
+}
