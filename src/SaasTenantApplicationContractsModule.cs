@@ -6,15 +6,14 @@ using Ixtetor.Saas;
 
 namespace Ixtetor.Saas.Tenant
 {
-
 	/// <summary>
 	/// Loading this module also loads the shared domain, application-contract and
 	/// authorization-abstraction modules it lists, so removing one drops those registrations for
 	/// dependents.
 	/// </summary>
 	[DependsOn(
-     typeof(SaasDomainSharedModule),
-    typeof(VcpDddApplicationContractsModule),
+        typeof(SaasDomainSharedModule),
+        typeof(VcpDddApplicationContractsModule),
         typeof(VcpAuthorizationAbstractionsModule)
     )]
     public class SaasTenantApplicationContractsModule : VcpModule
