@@ -4,7 +4,7 @@ using Ixtetor.Saas.Tenant;
 using Ixtetor.Vcp.Modularity;
 using Xunit;
 
-public class JobTests
+public class ModuleTests
 {
     [Fact]
     public void DependsOnTheThreeModules()
